@@ -1,0 +1,928 @@
+using System;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Navigation;
+using Microsoft.Phone.Controls;
+using Microsoft.Phone.Shell;
+using System.Collections.Generic;
+using System.Windows.Media;
+using System.Windows.Media.Imaging;
+using System.Collections.ObjectModel;
+using System.IO.IsolatedStorage;
+using System.Xml.Serialization;
+using System.Xml;
+using MusicAmp.ServiceReference1;
+using System.Linq;
+using System.Windows.Threading;
+using System.ServiceModel;
+using System.Windows.Resources;
+using System.Windows.Media.Animation;
+using System.Net.NetworkInformation;
+using Microsoft.Phone.Tasks;
+using Microsoft.Phone.BackgroundAudio;
+using Microsoft.Xna.Framework.Media;
+
+namespace MusicAmp
+{
+    public partial class MainPage : PhoneApplicationPage
+    {
+        #region | Variables & Constructor |
+
+        /// <summary>
+        /// Only ever assigned here; the XNA MediaPlayer.GameHasControl checked in Image_Tap_3 is a
+        /// different member.
+        /// </summary>
+        public static bool GameHasControl { get; set; }
+        /// <summary>
+        /// Playlist size cap checked in TextBlock_Tap with "Count &lt; t". A trial gets 3, so the
+        /// list can grow from 0, 1 or 2 items but not past 3. The full version gets a value no
+        /// playlist will reach.
+        /// </summary>
+        public int t = 0;
+        ServiceReference1.Service1Client proxy2 = new ServiceReference1.Service1Client();
+        /// <summary>
+        /// In-memory copy of playlist.xml. Every add, remove or clear edits this list and then
+        /// rewrites the file through savexml.
+        /// </summary>
+        List<links> data122 = new List<links>();
+        bool ismute = false;
+        public MainPage()
+        {
+            InitializeComponent();
+
+            Loaded += MainPage_Loaded;
+
+             // The label is only rewritten for the full version; a trial keeps the XAML text, and
+             // totalplaytime_Tap offers the purchase.
+             if(App.IsTrial)
+        		  t = 3;
+        	else{
+        		  t = 324235;
+        		  totalplaytime.Text = "Full";		
+                  }
+        }
+        #endregion
+        #region | Playlist |
+
+        /// <summary>
+        /// Reloads the playlist from isolated storage into data122 and the list box. FileMode.Open
+        /// throws when the file does not exist yet, for example on first run. The empty catch then
+        /// leaves data122 and the list unchanged.
+        /// </summary>
+        public void callplaylist()
+        {
+            try
+            {
+                using (IsolatedStorageFile isf = IsolatedStorageFile.GetUserStoreForApplication())
+                {
+                    using (IsolatedStorageFileStream rootFolder = isf.OpenFile("playlist.xml", System.IO.FileMode.Open))
+                    {
+                        XmlSerializer serializer = new XmlSerializer(typeof(List<links>));
+                        var tshirts = (List<links>)serializer.Deserialize(rootFolder);
+                        // Clear before AddRange so reloading never duplicates entries already held
+                        // in memory.
+                        data122.Clear();
+                        data122.AddRange(tshirts);
+                        // The list box is bound to the deserialized list, not to data122, so later
+                        // edits to data122 only show after the next reload.
+                        fileslist.ItemsSource = tshirts;
+
+                    }
+                }
+            }
+            catch
+            {
+
+            }
+        }
+
+        #endregion
+        #region | Loading Dada |
+
+        private void MainPage_Loaded(object sender, RoutedEventArgs e)
+        {
+           
+            // Everything below needs the web service. Without a network, InternetIsAvailable quits
+            // before any call is made.
+            if (InternetIsAvailable())
+            {
+            
+                    ((App)App.Current).appSession.tagEvent("Launched");
+           
+                BackgroundAudioPlayer.Instance.PlayStateChanged +=new EventHandler(Instance_PlayStateChanged);
+
+                //loading controllers
+                callplaylist();
+                callalbumsbydate();
+                SearchByGenreServiceAlbId();
+                // Shows the second panorama item first; the index follows the item order in the
+                // XAML.
+                pano.DefaultItem = pano.Items[1];
+
+                setReminder();
+
+            }
+        }
+        /// <summary>
+        /// Marks that the rating prompt has been handled by storing "key_main". Add throws when the
+        /// key already exists; the catch swallows that, so repeat calls are harmless.
+        /// </summary>
+        public void rateapp()
+        {
+            try
+            {
+                ObservableCollection<String> m = new ObservableCollection<String>();
+                IsolatedStorageSettings.ApplicationSettings.Add("key_main", m);
+                IsolatedStorageSettings.ApplicationSettings.Save();
+            }
+            catch
+            {
+                
+            }
+        }
+        /// <summary>
+        /// Shows the rating prompt once, 70 seconds after launch. The timer is never stopped, so it
+        /// ticks every 70 seconds. Once rateapp has stored "key_main", each tick finds the key and
+        /// does nothing.
+        /// </summary>
+        public void setReminder()
+        {
+            DispatcherTimer time = new DispatcherTimer();
+            time.Interval = TimeSpan.FromSeconds(70);
+            time.Tick += new EventHandler(delegate(object s11, EventArgs a11)
+            {
+                try
+                {
+
+                    // The indexer throws when "key_main" is missing. That exception is what sends
+                    // control to the prompt below.
+                    string m = ((IsolatedStorageSettings.ApplicationSettings["key_main"]).ToString());
+
+                }
+                catch
+                {
+
+                    // Store the key before showing the box, so the prompt stays one-time whether
+                    // the user picks OK or Cancel.
+                    rateapp();
+                    MessageBoxResult result = MessageBox.Show("Help us to grow our music database, Please give Booya a Virtual High Five Stars! confirm with me in the comments that you LOVE this app as much as me !", "Click the YELLOW STAR", MessageBoxButton.OKCancel);
+                    if (result == MessageBoxResult.OK)
+                    {
+                        MarketplaceReviewTask marketplaceReviewTask = new MarketplaceReviewTask();
+
+                        marketplaceReviewTask.Show();
+                    }
+                }
+
+
+            }
+
+
+            );
+            time.Start();
+        }
+
+        #endregion
+        #region | Initializations |
+
+        /// <summary>
+        /// Has no non-quitting path for a missing network: Quit always throws, so callers only
+        /// continue when a network is available.
+        /// </summary>
+        bool InternetIsAvailable()
+        {
+            if (!NetworkInterface.GetIsNetworkAvailable())
+            {
+                MessageBox.Show("The webservice is unreachable ! or there is no internet connection ! the app will close now");
+                Quit();
+                return false;
+            }
+            return true;
+        }
+
+        protected override void OnNavigatedTo(NavigationEventArgs e)
+        {
+
+            // Only an actively playing track is shown as current. Any other state, including
+            // Paused, closes the player below and resets the labels.
+            if (PlayState.Playing == BackgroundAudioPlayer.Instance.PlayerState)
+            {
+                Slabel.Text =BackgroundAudioPlayer.Instance.Track.Title;
+                MediaPlayerState.Text = BackgroundAudioPlayer.Instance.PlayerState.ToString();
+
+                var url = new Uri(@"/MusicAmp;component/Content/pausebutton.png", UriKind.Relative);
+                var imgbg = new BitmapImage(url);
+                PlayButton.Source = imgbg;
+
+                MediaPlayerState.Text = "Playing";
+            }
+            else
+            {
+                Slabel.Text = "";
+                MediaPlayerState.Text = "";
+
+                // Close releases the background audio player, so a paused or stopped track is not
+                // resumed when the page returns.
+                BackgroundAudioPlayer.Instance.Close();
+                var url = new Uri(@"/MusicAmp;component/Content/playbutton.png", UriKind.Relative);
+                var imgbg = new BitmapImage(url);
+                PlayButton.Source = imgbg;
+            }
+        }
+        void Instance_PlayStateChanged(object sender, EventArgs e)
+        {
+            // Paused and Stopped show the same play icon and "Stopped" text; only Playing shows
+            // the pause icon.
+            switch (BackgroundAudioPlayer.Instance.PlayerState)
+            {
+                case PlayState.Playing:
+                    var url = new Uri(@"/MusicAmp;component/Content/pausebutton.png", UriKind.Relative);
+                    var imgbg = new BitmapImage(url);
+                    PlayButton.Source = imgbg;
+
+                    MediaPlayerState.Text = "Playing";
+
+                    break;
+
+                case PlayState.Paused:
+
+                    var url2 = new Uri(@"/MusicAmp;component/Content/playbutton.png", UriKind.Relative);
+                    var imgbg2 = new BitmapImage(url2);
+                    PlayButton.Source = imgbg2;
+
+                    MediaPlayerState.Text = "Stopped";
+
+                    break;
+
+                case PlayState.Stopped:
+
+                    var url8 = new Uri(@"/MusicAmp;component/Content/playbutton.png", UriKind.Relative);
+                    var imgbg8 = new BitmapImage(url8);
+                    PlayButton.Source = imgbg8;
+
+                    MediaPlayerState.Text = "Stopped";
+
+                    break;
+
+                case PlayState.Shutdown:
+                    var url10 = new Uri(@"/MusicAmp;component/Content/playbutton.png", UriKind.Relative);
+                    var imgbg10 = new BitmapImage(url10);
+                    PlayButton.Source = imgbg10;
+
+                    MediaPlayerState.Text = "Refresh";
+                    break;
+            }
+            // Track can be null between tracks or after Close, so the title is only copied when
+            // one is set.
+            if (null != BackgroundAudioPlayer.Instance.Track)
+            {
+                Slabel.Text = BackgroundAudioPlayer.Instance.Track.Title;
+            }
+        }
+        #endregion
+
+        #region | Managed quitting | 
+        /// <summary>
+        /// Replaces the default back navigation. The event is cancelled, background audio is closed
+        /// so it does not keep playing, and the app exits through Quit.
+        /// </summary>
+        protected override void OnBackKeyPress(System.ComponentModel.CancelEventArgs e)
+        {
+            // Quit
+            e.Cancel = true;
+
+            BackgroundAudioPlayer.Instance.Close();
+
+            Quit();
+        }
+
+        /// <summary>
+        /// Ends the app by throwing an exception that nothing on this page catches. Any code placed
+        /// after a Quit call does not run.
+        /// </summary>
+        public static void Quit()
+        {
+            throw new QuitException();
+        }
+
+        private class QuitException : Exception
+        {
+            public QuitException() { }
+        }
+        #endregion
+        #region | Call Album methods & services |
+         public void callAlbums(string s)
+        {
+          if (InternetIsAvailable())
+            {
+                SearchByAlbumService(s);
+            }
+        }
+
+         /// <summary>
+         /// First of a chained load. Date-sorted albums fill viewerlist, then the completion
+         /// handler calls callAlbums("") for viewerlist1, and that second handler hides the loading
+         /// bar.
+         /// </summary>
+         public void callalbumsbydate()
+         {
+             if (InternetIsAvailable())
+             {
+                 DisplayLoadingBar();
+                 proxy2.SearchByAlbumTableSortByDateCompleted += new EventHandler<SearchByAlbumTableSortByDateCompletedEventArgs>(proxy2_SearchByAlbumTableSortByDateCompleted);
+                 proxy2.SearchByAlbumTableSortByDateAsync();
+             }
+         }
+         void proxy2_SearchByAlbumTableSortByDateCompleted(object sender, SearchByAlbumTableSortByDateCompletedEventArgs e)
+         {
+             viewerlist.ItemsSource = e.Result;
+             // An empty search string asks the service for the unfiltered album table.
+             callAlbums("");
+         }
+
+         public void SearchByAlbumService(string s)
+        {
+            if (InternetIsAvailable())
+            {
+               proxy2.SearchByAlbumTableCompleted += new EventHandler<SearchByAlbumTableCompletedEventArgs>(proxy2_SearchByAlbumTableCompleted);
+                proxy2.SearchByAlbumTableAsync(s);
+            }
+        }
+        void proxy2_SearchByAlbumTableCompleted(object sender, SearchByAlbumTableCompletedEventArgs e)
+        {
+            viewerlist1.ItemsSource = e.Result;
+            
+                UnDisplayLoadingBar();
+
+        }
+        #endregion
+
+        #region | Call song methods & services |
+         public void SearchBySongService(string s)
+         {
+             DisplayLoadingBar();
+             if (InternetIsAvailable())
+             {
+                 // The completion event is raised later on the UI thread, so subscribing right
+                 // after starting the call still receives this result.
+                 proxy2.SearchBySongTableAllAsync(s);
+                 proxy2.SearchBySongTableAllCompleted += new EventHandler<SearchBySongTableAllCompletedEventArgs>(proxy2_SearchBySongTableAllCompleted);
+             }
+         }
+         void proxy2_SearchBySongTableAllCompleted(object sender, SearchBySongTableAllCompletedEventArgs e)
+         {
+              songslist.ItemsSource = e.Result;
+              UnDisplayLoadingBar();
+         }
+
+        public void SearchBySongServiceAlbId(int s)
+        {
+             DisplayLoadingBar();
+            if (InternetIsAvailable())
+            {
+                proxy2.SearchBySongTableAlbumIdCompleted += new EventHandler<SearchBySongTableAlbumIdCompletedEventArgs>(proxy_SearchBySongTableAlbumIdCompleted);
+                proxy2.SearchBySongTableAlbumIdAsync(s);
+            }
+        }
+        void proxy_SearchBySongTableAlbumIdCompleted(object sender, SearchBySongTableAlbumIdCompletedEventArgs e)
+        {
+            songslist.ItemsSource = e.Result;
+            UnDisplayLoadingBar();
+        }
+        void proxy_SearchBySongTableCompleted(object sender, SearchBySongTableCompletedEventArgs e)
+        {
+            songslist.ItemsSource = e.Result;
+            UnDisplayLoadingBar();
+        }
+        #endregion
+
+        #region | Call genre methods & services |
+         public void SearchByGenreServiceAlbId()
+         {
+             if (InternetIsAvailable())
+             {
+                 proxy2.SearchByGenreTableCompleted += new EventHandler<SearchByGenreTableCompletedEventArgs>(proxy_SearchByGenreTableCompleted);
+                 // An empty string requests all genres. No loading bar is shown, so nothing here
+                 // needs to hide it.
+                 proxy2.SearchByGenreTableAsync("");
+             }
+         }
+         void proxy_SearchByGenreTableCompleted(object sender, SearchByGenreTableCompletedEventArgs e)
+         {
+             GenreList.ItemsSource = e.Result;
+         }
+        #endregion
+
+        #region | Loading Bar Event |
+
+         public void DisplayLoadingBar()
+         {
+             loadingbartext.Text = "Loading...";
+             lbar.Visibility = System.Windows.Visibility.Visible;
+             loadingbar.Visibility = System.Windows.Visibility.Visible;
+             loadingbartext.Visibility = System.Windows.Visibility.Visible;
+         }
+         public void UnDisplayLoadingBar()
+         {
+             loadingbartext.Text = "";
+             lbar.Visibility = System.Windows.Visibility.Collapsed;
+             loadingbartext.Visibility = System.Windows.Visibility.Collapsed;
+             loadingbar.Visibility = System.Windows.Visibility.Collapsed;
+         }
+        #endregion
+
+        #region | Currently use | Taps |
+
+        private void StackPanel_Tap(object sender, System.Windows.Input.GestureEventArgs e)
+        {
+            // Sends the displayed like count plus one, for example 41 shown → 42 stored for album
+            // AlbId1. Both text blocks must hold integers, or Convert.ToInt32 throws a
+            // FormatException.
+            getlikestotal(Convert.ToInt32(clickstotal1.Text) + 1, Convert.ToInt32(AlbId1.Text));
+            SearchBySongServiceAlbId(Convert.ToInt32(AlbId1.Text));
+            
+            // Item 4 is the songs view; the song list replaces the comment pivot inside it.
+            pano.DefaultItem = pano.Items[4];
+            songslist.Visibility = System.Windows.Visibility.Visible;
+            Pivot.Visibility = System.Windows.Visibility.Collapsed;
+        }
+
+        private void Image_Tap_3(object sender, System.Windows.Input.GestureEventArgs e)
+        {
+            if (PlayState.Playing == BackgroundAudioPlayer.Instance.PlayerState)
+            {
+                BackgroundAudioPlayer.Instance.Stop();
+            }
+            else if (fileslist.Items.Count > 0)
+            {
+                // GameHasControl is false while another app's music is playing. Background audio
+                // only starts here after the user agrees to stop that music.
+                if (Microsoft.Xna.Framework.Media.MediaPlayer.GameHasControl == false)
+                {
+                    MessageBoxResult result = MessageBox.Show("another background audio is playing ! click ok button to stop it", "oops", MessageBoxButton.OKCancel);
+
+                    switch (result)
+                    {
+                        case MessageBoxResult.OK:
+                            // Stops the other music so the background player can take over audio
+                            // output.
+                            MediaPlayer.Stop();
+                            MediaPlayerState.Text = "";
+                            Slabel.Text = "Connecting....";
+                            BackgroundAudioPlayer.Instance.Play();
+                            break;
+                        case MessageBoxResult.Cancel:
+
+                            break;
+
+
+                    }
+                }
+                else
+                {
+
+                    MediaPlayerState.Text = "";
+                    Slabel.Text = "Connecting....";
+                    BackgroundAudioPlayer.Instance.Play();
+                }
+            }
+            else
+            {
+                MessageBox.Show("Your playlist is empty !");
+            }
+            
+        }
+
+        private void Button_Click_1(object sender, RoutedEventArgs e)
+        {
+            SearchBySongService(SingerSearchBox.Text);
+            songslist.Visibility = Visibility.Visible;
+            Pivot.Visibility = Visibility.Collapsed;
+        }
+
+        private void StackPanel_Tap_1(object sender, System.Windows.Input.GestureEventArgs e)
+        {
+            // GenreText holds the id of the tapped genre. Both album lists are refilled for it,
+            // and the view moves back to the albums item.
+            SearchAlbumByGenre(Convert.ToInt32(GenreText.Text));
+            pano.DefaultItem = pano.Items[1];
+        }
+
+         public void SearchAlbumByGenre(int s)
+         {
+             DisplayLoadingBar();
+             if (InternetIsAvailable())
+             {
+                 // Two requests start at once: newest uploads go to viewerlist and the full genre
+                 // list to viewerlist1. Whichever finishes first hides the loading bar.
+                 proxy2.SearchAlbumByGenreTableOderByLastUploadedAsync(s);
+                 proxy2.SearchAlbumByGenreTableOderByLastUploadedCompleted += new EventHandler<SearchAlbumByGenreTableOderByLastUploadedCompletedEventArgs>(proxy2_SearchAlbumByGenreTableOderByLastUploadedCompleted);
+
+                 proxy2.SearchAlbumByGenreTableCompleted += new EventHandler<SearchAlbumByGenreTableCompletedEventArgs>(proxy2_SearchAlbumByGenreTableCompleted);
+                 proxy2.SearchAlbumByGenreTableAsync(s);
+             }
+         }
+
+         void proxy2_SearchAlbumByGenreTableOderByLastUploadedCompleted(object sender, SearchAlbumByGenreTableOderByLastUploadedCompletedEventArgs e)
+         {
+             viewerlist.ItemsSource = e.Result;
+             UnDisplayLoadingBar();
+         }
+         void proxy2_SearchAlbumByGenreTableCompleted(object sender, SearchAlbumByGenreTableCompletedEventArgs e)
+         {
+             viewerlist1.ItemsSource = e.Result;
+             UnDisplayLoadingBar();
+         }
+
+         private void StackPanel_Tap_2(object sender, System.Windows.Input.GestureEventArgs e)
+         {
+             DisplayLoadingBar();
+            Pivot.Visibility = System.Windows.Visibility.Visible;
+            songslist.Visibility = System.Windows.Visibility.Collapsed;
+             callComment();
+             // callComment only starts the request, so the bar is hidden right away. It is shown
+             // again when callComment calls DisplayLoadingBar and hidden by the comments handler.
+             UnDisplayLoadingBar();
+        }
+
+        public void getdownloadtotal(int z, int r)
+        {
+            if (InternetIsAvailable())
+            {
+                proxy2.InsertDownloadDetailsAsync(z, r);
+
+            }
+
+        }
+
+        /// <summary>
+        /// Writes data122 to playlist.xml. OpenOrCreate does not truncate the file, so callers that
+        /// shrink the list delete the file first. Otherwise bytes from the longer old file would
+        /// remain after the new XML.
+        /// </summary>
+        public void savexml()
+        {
+            XmlWriterSettings s1 = new XmlWriterSettings();
+            s1.Indent = true;
+            using (IsolatedStorageFile isf = IsolatedStorageFile.GetUserStoreForApplication())
+            {
+                using (IsolatedStorageFileStream rootFolder = isf.OpenFile("playlist.xml", System.IO.FileMode.OpenOrCreate))
+                {
+                    XmlSerializer serializer = new XmlSerializer(typeof(List<links>));
+                    using (XmlWriter writer = XmlWriter.Create(rootFolder, s1))
+                        serializer.Serialize(writer, data122);
+                }
+            }
+        }
+
+        private void TextBlock_Tap(object sender, System.Windows.Input.GestureEventArgs e)
+        {
+            // The limit is checked against the displayed list, which callplaylist keeps equal to
+            // the saved file.
+            if (fileslist.Items.Count < t)
+            {
+                if (PlayState.Playing == BackgroundAudioPlayer.Instance.PlayerState)
+                {
+                    var url = new Uri(@"/MusicAmp;component/Content/playbutton.png", UriKind.Relative);
+                    var imgbg = new BitmapImage(url);
+                    PlayButton.Source = imgbg;
+                    MediaPlayerState.Text = "Stopped";
+                }
+                // Order matters: add in memory, save to disk, then reload, so the list box shows
+                // exactly what was saved.
+                data122.Add(new links() { SonName = Songname.Text, SoneLink = Songlink.Text });
+                // Downloaded and Sonid must hold integers. The download count is sent as shown
+                // plus one, for example 9 → 10.
+                getdownloadtotal(Convert.ToInt32(Downloaded.Text) + 1, Convert.ToInt32(Sonid.Text));
+                savexml();
+                callplaylist();
+                // Closes the player after the playlist file changes. Playback stops, and the icon
+                // and state text updated above reflect that.
+                BackgroundAudioPlayer.Instance.Close();
+                ((App)App.Current).appSession.tagEvent("Downloaded Songs");
+            }
+            else
+            {
+                MessageBoxResult result = MessageBox.Show("You can only add three songs to your playlist in trial mode, please buy the full version to unlock all features !", "Demo Version", MessageBoxButton.OKCancel);
+
+                switch (result)
+                {
+                    case MessageBoxResult.OK:
+                        
+                        MarketplaceDetailTask marketplaceDetailTask = new MarketplaceDetailTask();
+
+                        marketplaceDetailTask.Show();
+                        break;
+                    case MessageBoxResult.Cancel:
+
+                        break;
+
+
+                }
+            }
+        }
+        #endregion
+        #region | Call comment methods & services |
+
+        void proxy2_GetAlbumCommentsCompleted(object sender, GetAlbumCommentsCompletedEventArgs e)
+         {
+             commentslist.ItemsSource = e.Result;
+             UnDisplayLoadingBar();
+         }
+        private void Button_Tap(object sender, System.Windows.Input.GestureEventArgs e)
+        {
+
+             // An empty comment is rejected before any network check or service call.
+             if ((CommentText.Text == "")  )
+            {
+                MessageBox.Show("Comment Text box is empty !");
+
+            }
+             else {
+                 if(InternetIsAvailable())
+                 {
+            // DateTime.Today has no time of day, so every comment is stamped at midnight of its
+            // date.
+            InsertComment(CommentText.Text, Convert.ToInt32(Sonid.Text), System.DateTime.Today);
+            CommentText.Text = "";
+            callComment();
+        }
+       }
+        }
+        public void InsertComment(string v,  int r , DateTime t)
+        {
+            if (InternetIsAvailable())
+            {
+                proxy2.InsertCommentDetailsAsync(v, r, t);
+             
+            }
+
+        }
+
+        public void callComment()
+         {
+             if (InternetIsAvailable())
+             {
+                 DisplayLoadingBar();
+                 // Comments are looked up by the song id text currently shown in Sonid.
+                 proxy2.GetAlbumCommentsAsync(Sonid.Text);
+
+                 
+                 proxy2.GetAlbumCommentsCompleted += new EventHandler<GetAlbumCommentsCompletedEventArgs>(proxy2_GetAlbumCommentsCompleted);
+             }
+         }
+
+        #endregion
+        #region | Volume Slider, get likes & rating not use it |
+
+         private void volumeSlider_ValueChanged(object sender, RoutedPropertyChangedEventArgs<double> e)
+         {
+             try
+             {
+                 // Volume accepts 0.0 to 1.0. Any exception from the player, such as no active
+                 // track, is swallowed, so the slider still moves.
+                 BackgroundAudioPlayer.Instance.Volume = e.NewValue;
+             }
+             catch
+             {
+
+             }
+         }
+
+         public void getlikestotal(int z, int r)
+         {
+             if (InternetIsAvailable())
+             {
+                 proxy2.InsertLikeDetailsAsync(z,r);
+             }
+         }
+
+        #endregion
+
+         private void Image_Tap_5(object sender, System.Windows.Input.GestureEventArgs e)
+         {
+             rateapp();
+             ((App)App.Current).appSession.tagEvent("RateStarClicked");
+             MarketplaceReviewTask marketplaceReviewTask = new MarketplaceReviewTask();
+
+             marketplaceReviewTask.Show();
+         }
+
+         private void Image_Tap_6(object sender, System.Windows.Input.GestureEventArgs e)
+         {
+             NavigationService.Navigate(new Uri("/About.xaml", UriKind.Relative));
+         }
+
+         private void Image_Tap_7(object sender, System.Windows.Input.GestureEventArgs e)
+         {
+             // The slider value is read before muting, so unmuting restores whatever the slider
+             // shows now rather than a saved level.
+             double myVolume = volumeSlider.Value;
+
+             if (ismute == false)
+             {
+                 ismute = true;
+                 var url = new Uri(@"/MusicAmp;component/Content/vlmute.png", UriKind.Relative);
+                 var imgbg = new BitmapImage(url);
+                 mutebutton.Source = imgbg;
+                 // Muting only changes player volume and leaves the slider value untouched.
+                 BackgroundAudioPlayer.Instance.Volume = 0.0;
+             }
+             else
+             {
+                 ismute = false;
+                 var url = new Uri(@"/MusicAmp;component/Content/vl.png", UriKind.Relative);
+                 var imgbg = new BitmapImage(url);
+                 mutebutton.Source = imgbg;
+                 BackgroundAudioPlayer.Instance.Volume = myVolume;
+             }
+         }
+
+         private void Image_Tap_8(object sender, System.Windows.Input.GestureEventArgs e)
+         {
+             // The label shows "Connecting...." until PlayStateChanged reports the new track
+             // title.
+             Slabel.Text = "Connecting....";
+             MediaPlayerState.Text = "";
+             BackgroundAudioPlayer.Instance.SkipPrevious();
+         }
+
+         private void Image_Tap_9(object sender, System.Windows.Input.GestureEventArgs e)
+         {
+             Slabel.Text = "Connecting....";
+             MediaPlayerState.Text = "";
+             BackgroundAudioPlayer.Instance.SkipNext();
+         }
+
+         private void totalplaytime_Tap(object sender, System.Windows.Input.GestureEventArgs e)
+         {
+             if (App.IsTrial)
+             {
+                 ((App)App.Current).appSession.tagEvent("BuyClick");
+
+                 MarketplaceDetailTask marketplaceDetailTask = new MarketplaceDetailTask();
+
+                 marketplaceDetailTask.Show();
+             }
+             else
+                 MessageBox.Show("You have full version !");
+         }
+
+         private void Button_Click_2(object sender, RoutedEventArgs e)
+         {
+             try
+             {
+                 // The playlist can only be cleared while not playing.
+                 if (PlayState.Playing == BackgroundAudioPlayer.Instance.PlayerState)
+                 {
+                     MessageBox.Show("Stop playing playlist first !");
+                 }
+                 else
+                 {
+                     BackgroundAudioPlayer.Instance.Close();
+                     IsolatedStorageFile isf = IsolatedStorageFile.GetUserStoreForApplication();
+                     // DeleteFile throws when playlist.xml does not exist. The catch then reports
+                     // the playlist as already empty, and data122 is not cleared.
+                     isf.DeleteFile("playlist.xml");
+                     data122.Clear();
+                     // Saving the empty list recreates playlist.xml, so the next callplaylist
+                     // reads an empty list instead of failing on a missing file.
+                     savexml();
+                     callplaylist();
+
+                 }
+             }
+             catch
+             {
+                 MessageBox.Show("Your playlist is empty now !");
+             }
+         }
+         #region |Key Down Events|
+
+         private void CommentText_KeyDown(object sender, System.Windows.Input.KeyEventArgs e)
+         {
+             if (e.Key == System.Windows.Input.Key.Enter)
+             {
+                 if ((CommentText.Text == ""))
+                 {
+                     MessageBox.Show("Comment Text box is empty !");
+
+                 }
+                 else
+                 {
+                     if (InternetIsAvailable())
+                     {
+                         InsertComment(CommentText.Text, Convert.ToInt32(Sonid.Text), System.DateTime.Today);
+                         CommentText.Text = "";
+                         callComment();
+                         // Moving focus off the text box closes the on-screen keyboard after
+                         // sending.
+                         DownloadButton.Focus();
+                     }
+                 }
+             }
+
+         }
+
+         private void SingerSearchBox_KeyDown(object sender, System.Windows.Input.KeyEventArgs e)
+         {
+             if (e.Key == System.Windows.Input.Key.Enter)
+             {
+                 SearchBySongService(SingerSearchBox.Text);
+                 songslist.Visibility = Visibility.Visible;
+                 Pivot.Visibility = Visibility.Collapsed;
+                 // Focus moves to the search button so the keyboard closes once the search starts.
+                 singerbt.Focus();
+             }
+         }
+
+         #endregion // End Key Down
+         #region |Depricated / Delete playlist|
+
+         private void Button_Click_3(object sender, RoutedEventArgs e)
+         {
+             // Removing single songs is only allowed in the full version. A trial gets the
+             // purchase offer instead.
+             if (App.IsTrial)
+             {
+                 MessageBoxResult result = MessageBox.Show("Please buy the full version to unlock all features", "MusicAmp", MessageBoxButton.OKCancel);
+
+                 switch (result)
+                 {
+                     case MessageBoxResult.OK:
+
+                         MarketplaceDetailTask marketplaceDetailTask = new MarketplaceDetailTask();
+
+                         marketplaceDetailTask.Show();
+                         break;
+                     case MessageBoxResult.Cancel:
+
+                         break;
+
+
+                 }
+             }
+             else
+             {
+                 // Buffering counts as playing here, so removal is also refused while a track is
+                 // loading.
+                 if (PlayState.Playing == BackgroundAudioPlayer.Instance.PlayerState || PlayState.BufferingStarted == BackgroundAudioPlayer.Instance.PlayerState)
+                 {
+                     MessageBox.Show("Please stop playing first !");
+                 }
+                 else
+                 {
+                     BackgroundAudioPlayer.Instance.Close();
+                     // Removes only the first song whose name matches filena. When nothing
+                     // matches, FirstOrDefault returns null, Remove(null) returns false, and
+                     // data122 stays the same.
+                     data122.Remove(data122.Where(x => x.SonName == filena.Text).FirstOrDefault());
+                     fileslist.ItemsSource = data122;
+                     using (IsolatedStorageFile isf = IsolatedStorageFile.GetUserStoreForApplication())
+                     {
+                         // The file is deleted before saving because the list is now shorter and
+                         // savexml does not truncate.
+                         isf.DeleteFile("playlist.xml");
+
+
+                     }
+                     savexml();
+                     callplaylist();
+                     Slabel.Text = "";
+                 }
+
+             }
+         }
+         #endregion
+
+         private void backbut_Tap(object sender, System.Windows.Input.GestureEventArgs e)
+         {
+             
+         }
+
+         private void backbut_Tap_1(object sender, System.Windows.Input.GestureEventArgs e)
+         {
+             songslist.Visibility = Visibility.Visible;
+             Pivot.Visibility = Visibility.Collapsed;
+         }
+
+         private void StackPanel_Tap_3(object sender, System.Windows.Input.GestureEventArgs e)
+         {
+             // Same like-and-load flow as StackPanel_Tap, reading AlbId and clickstotal from the
+             // other album list template.
+             getlikestotal(Convert.ToInt32(clickstotal.Text) + 1, Convert.ToInt32(AlbId.Text));
+             SearchBySongServiceAlbId(Convert.ToInt32(AlbId.Text));
+
+             pano.DefaultItem = pano.Items[4];
+             songslist.Visibility = System.Windows.Visibility.Visible;
+             Pivot.Visibility = System.Windows.Visibility.Collapsed;
+         }
+
+         public class MyDataClass
+         {
+             public string MSG { get; set; }
+             public string MSGL { get; set; }
+         }
+
+    }
+}
