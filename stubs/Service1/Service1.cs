@@ -126,23 +126,16 @@ namespace Service1
         static bool Holds(XElement row, string column, string text) =>
             ((string)row.Attribute(column)).IndexOf(text ?? "", StringComparison.OrdinalIgnoreCase) >= 0;
 
-        Albums Album(XElement a)
+        static Albums Album(XElement a) => new Albums
         {
-            XElement genre = genres.First(g => (int)g.Attribute("id") == (int)a.Attribute("genre"));
-            return new Albums
-            {
-                ALBUM_ID = (int)a.Attribute("id"),
-                NAME_OF_ALBUM = (string)a.Attribute("name"),
-                ARTISTS_IN_ALBUM = (string)a.Attribute("artists"),
-                LIKES = (string)a.Attribute("likes"),
-                GENRE = (int)genre.Attribute("id"),
-                GENRE_NAME = (string)genre.Attribute("name"),
-            };
-        }
+            ALBUM_ID = (int)a.Attribute("id"),
+            NAME_OF_ALBUM = (string)a.Attribute("name"),
+            ARTISTS_IN_ALBUM = (string)a.Attribute("artists"),
+            LIKES = (string)a.Attribute("likes"),
+        };
 
         static Albums Song(XElement s) => new Albums
         {
-            ALBUM_ID = (int)s.Attribute("album"),
             SongID = (string)s.Attribute("id"),
             TRACKNAME = (string)s.Attribute("name"),
             ARTISTS_IN_ALBUM = (string)s.Attribute("singer"),

@@ -29,7 +29,7 @@ namespace Microsoft.Phone.Controls
             XElement xaml = XamlLoader.Read(new Uri("/" + app.GetName().Name + ";component" + source.OriginalString, UriKind.Relative));
             var page = (PhoneApplicationPage)Activator.CreateInstance(app.GetType((string)xaml.Attribute(XamlLoader.X + "Class"), true));
             if (Content is PhoneApplicationPage current) backStack.Push(current);
-            Show(page, source);
+            Show(page);
             return true;
         }
 
@@ -40,15 +40,15 @@ namespace Microsoft.Phone.Controls
             ((PhoneApplicationPage)Content).BackKeyPress(e);
             if (e.Cancel) return true;
             if (backStack.Count == 0) return false;
-            Show(backStack.Pop(), null);
+            Show(backStack.Pop());
             return true;
         }
 
-        void Show(PhoneApplicationPage page, Uri source)
+        void Show(PhoneApplicationPage page)
         {
             Content = page;
             page.NavigationService = new System.Windows.Navigation.NavigationService(this);
-            page.NavigatedTo(source);
+            page.NavigatedTo();
             page.RaiseLoaded();
         }
     }
@@ -109,13 +109,8 @@ namespace Microsoft.Phone.BackgroundAudio
 
     public class AudioTrack
     {
-        public AudioTrack(Uri source, string title, string artist, string album, Uri albumArt)
-        {
-            Source = source;
-            Title = title;
-        }
+        public AudioTrack(Uri source, string title, string artist, string album, Uri albumArt) { Title = title; }
 
-        public Uri Source { get; }
         public string Title { get; }
     }
 

@@ -19,8 +19,7 @@ namespace System.Windows
 
     public class RoutedPropertyChangedEventArgs<T> : RoutedEventArgs
     {
-        public RoutedPropertyChangedEventArgs(T oldValue, T newValue) { OldValue = oldValue; NewValue = newValue; }
-        public T OldValue { get; }
+        public RoutedPropertyChangedEventArgs(T oldValue, T newValue) { NewValue = newValue; }
         public T NewValue { get; }
     }
 
@@ -114,7 +113,7 @@ namespace System.Windows.Controls
         public Navigation.NavigationService NavigationService { get; internal set; }
 
         protected virtual void OnNavigatedTo(Navigation.NavigationEventArgs e) { }
-        internal void NavigatedTo(Uri uri) => OnNavigatedTo(new Navigation.NavigationEventArgs(uri));
+        internal void NavigatedTo() => OnNavigatedTo(new Navigation.NavigationEventArgs());
     }
 
     public class Panel : FrameworkElement
@@ -256,11 +255,7 @@ namespace System.Windows.Media.Imaging
 
 namespace System.Windows.Navigation
 {
-    public class NavigationEventArgs : EventArgs
-    {
-        internal NavigationEventArgs(Uri uri) { Uri = uri; }
-        public Uri Uri { get; }
-    }
+    public class NavigationEventArgs : EventArgs { }
 
     public sealed class NavigationService
     {
