@@ -51,6 +51,8 @@ namespace MusicAmp
             InitializeComponent();
 
             Loaded += MainPage_Loaded;
+            // The comments are reloaded once the service has stored the posted one.
+            proxy2.InsertCommentDetailsCompleted += new EventHandler<InsertCommentDetailsCompletedEventArgs>(proxy2_InsertCommentDetailsCompleted);
 
              // The label is only rewritten for the full version; a trial keeps the XAML text, and
              // totalplaytime_Tap offers the purchase.
@@ -101,6 +103,8 @@ namespace MusicAmp
 
         private void MainPage_Loaded(object sender, RoutedEventArgs e)
         {
+            // Loaded fires again each time the page is navigated back to; the start-up runs once.
+            Loaded -= MainPage_Loaded;
            
             // Everything below needs the web service. Without a network, InternetIsAvailable quits
             // before any call is made.
@@ -629,6 +633,10 @@ namespace MusicAmp
              commentslist.ItemsSource = e.Result;
              UnDisplayLoadingBar();
          }
+        void proxy2_InsertCommentDetailsCompleted(object sender, InsertCommentDetailsCompletedEventArgs e)
+         {
+             callComment();
+         }
         private void Button_Tap(object sender, System.Windows.Input.GestureEventArgs e)
         {
 
@@ -645,7 +653,6 @@ namespace MusicAmp
             // date.
             InsertComment(CommentText.Text, Convert.ToInt32(Sonid.Text), System.DateTime.Today);
             CommentText.Text = "";
-            callComment();
         }
        }
         }
@@ -814,7 +821,6 @@ namespace MusicAmp
                      {
                          InsertComment(CommentText.Text, Convert.ToInt32(Sonid.Text), System.DateTime.Today);
                          CommentText.Text = "";
-                         callComment();
                          // Moving focus off the text box closes the on-screen keyboard after
                          // sending.
                          DownloadButton.Focus();
