@@ -34,17 +34,17 @@ namespace MusicAmp
         /// </summary>
         public static bool GameHasControl { get; set; }
         /// <summary>
-        /// Playlist size cap checked in TextBlock_Tap with "Count &lt; t". A trial gets 3, so the
+        /// Playlist size cap checked in TextBlock_Tap with "Count &lt; playlistLimit". A trial gets 3, so the
         /// list can grow from 0, 1 or 2 items but not past 3. The full version gets a value no
         /// playlist will reach.
         /// </summary>
-        public int t = 0;
+        public int playlistLimit = 0;
         ServiceReference1.Service1Client proxy2 = new ServiceReference1.Service1Client();
         /// <summary>
         /// In-memory copy of playlist.xml. Every add, remove or clear edits this list and then
         /// rewrites the file through savexml.
         /// </summary>
-        List<links> data122 = new List<links>();
+        List<links> playlist = new List<links>();
         bool ismute = false;
         public MainPage()
         {
@@ -57,9 +57,9 @@ namespace MusicAmp
              // The label is only rewritten for the full version; a trial keeps the XAML text, and
              // totalplaytime_Tap offers the purchase.
              if(App.IsTrial)
-        		  t = 3;
+        		  playlistLimit = 3;
         	else{
-        		  t = 324235;
+        		  playlistLimit = 324235;
         		  totalplaytime.Text = "Full";		
                   }
         }
@@ -67,9 +67,9 @@ namespace MusicAmp
         #region | Playlist |
 
         /// <summary>
-        /// Reloads the playlist from isolated storage into data122 and the list box. FileMode.Open
+        /// Reloads playlist.xml from isolated storage into playlist and the list box. FileMode.Open
         /// throws when the file does not exist yet, for example on first run. The empty catch then
-        /// leaves data122 and the list unchanged.
+        /// leaves playlist and the list unchanged.
         /// </summary>
         public void callplaylist()
         {
@@ -77,17 +77,17 @@ namespace MusicAmp
             {
                 using (IsolatedStorageFile isf = IsolatedStorageFile.GetUserStoreForApplication())
                 {
-                    using (IsolatedStorageFileStream rootFolder = isf.OpenFile("playlist.xml", System.IO.FileMode.Open))
+                    using (IsolatedStorageFileStream stream = isf.OpenFile("playlist.xml", System.IO.FileMode.Open))
                     {
                         XmlSerializer serializer = new XmlSerializer(typeof(List<links>));
-                        var tshirts = (List<links>)serializer.Deserialize(rootFolder);
+                        var savedPlaylist = (List<links>)serializer.Deserialize(stream);
                         // Clear before AddRange so reloading never duplicates entries already held
                         // in memory.
-                        data122.Clear();
-                        data122.AddRange(tshirts);
-                        // The list box is bound to the deserialized list, not to data122, so later
-                        // edits to data122 only show after the next reload.
-                        fileslist.ItemsSource = tshirts;
+                        playlist.Clear();
+                        playlist.AddRange(savedPlaylist);
+                        // The list box is bound to the deserialized list, not to playlist, so later
+                        // edits to playlist only show after the next reload.
+                        fileslist.ItemsSource = savedPlaylist;
 
                     }
                 }
@@ -151,9 +151,9 @@ namespace MusicAmp
         /// </summary>
         public void setReminder()
         {
-            DispatcherTimer time = new DispatcherTimer();
-            time.Interval = TimeSpan.FromSeconds(70);
-            time.Tick += new EventHandler(delegate(object s11, EventArgs a11)
+            DispatcherTimer timer = new DispatcherTimer();
+            timer.Interval = TimeSpan.FromSeconds(70);
+            timer.Tick += new EventHandler(delegate(object sender, EventArgs e)
             {
                 try
                 {
@@ -183,7 +183,7 @@ namespace MusicAmp
 
 
             );
-            time.Start();
+            timer.Start();
         }
 
         #endregion
@@ -315,11 +315,11 @@ namespace MusicAmp
         }
         #endregion
         #region | Call Album methods & services |
-         public void callAlbums(string s)
+         public void callAlbums(string albumName)
         {
           if (InternetIsAvailable())
             {
-                SearchByAlbumService(s);
+                SearchByAlbumService(albumName);
             }
         }
 
@@ -344,12 +344,12 @@ namespace MusicAmp
              callAlbums("");
          }
 
-         public void SearchByAlbumService(string s)
+         public void SearchByAlbumService(string albumName)
         {
             if (InternetIsAvailable())
             {
                proxy2.SearchByAlbumTableCompleted += new EventHandler<SearchByAlbumTableCompletedEventArgs>(proxy2_SearchByAlbumTableCompleted);
-                proxy2.SearchByAlbumTableAsync(s);
+                proxy2.SearchByAlbumTableAsync(albumName);
             }
         }
         void proxy2_SearchByAlbumTableCompleted(object sender, SearchByAlbumTableCompletedEventArgs e)
@@ -362,14 +362,14 @@ namespace MusicAmp
         #endregion
 
         #region | Call song methods & services |
-         public void SearchBySongService(string s)
+         public void SearchBySongService(string songName)
          {
              DisplayLoadingBar();
              if (InternetIsAvailable())
              {
                  // The completion event is raised later on the UI thread, so subscribing right
                  // after starting the call still receives this result.
-                 proxy2.SearchBySongTableAllAsync(s);
+                 proxy2.SearchBySongTableAllAsync(songName);
                  proxy2.SearchBySongTableAllCompleted += new EventHandler<SearchBySongTableAllCompletedEventArgs>(proxy2_SearchBySongTableAllCompleted);
              }
          }
@@ -379,13 +379,13 @@ namespace MusicAmp
               UnDisplayLoadingBar();
          }
 
-        public void SearchBySongServiceAlbId(int s)
+        public void SearchBySongServiceAlbId(int albumId)
         {
              DisplayLoadingBar();
             if (InternetIsAvailable())
             {
                 proxy2.SearchBySongTableAlbumIdCompleted += new EventHandler<SearchBySongTableAlbumIdCompletedEventArgs>(proxy_SearchBySongTableAlbumIdCompleted);
-                proxy2.SearchBySongTableAlbumIdAsync(s);
+                proxy2.SearchBySongTableAlbumIdAsync(albumId);
             }
         }
         void proxy_SearchBySongTableAlbumIdCompleted(object sender, SearchBySongTableAlbumIdCompletedEventArgs e)
@@ -512,18 +512,18 @@ namespace MusicAmp
             pano.DefaultItem = pano.Items[1];
         }
 
-         public void SearchAlbumByGenre(int s)
+         public void SearchAlbumByGenre(int genreId)
          {
              DisplayLoadingBar();
              if (InternetIsAvailable())
              {
                  // Two requests start at once: newest uploads go to viewerlist and the full genre
                  // list to viewerlist1. Whichever finishes first hides the loading bar.
-                 proxy2.SearchAlbumByGenreTableOderByLastUploadedAsync(s);
+                 proxy2.SearchAlbumByGenreTableOderByLastUploadedAsync(genreId);
                  proxy2.SearchAlbumByGenreTableOderByLastUploadedCompleted += new EventHandler<SearchAlbumByGenreTableOderByLastUploadedCompletedEventArgs>(proxy2_SearchAlbumByGenreTableOderByLastUploadedCompleted);
 
                  proxy2.SearchAlbumByGenreTableCompleted += new EventHandler<SearchAlbumByGenreTableCompletedEventArgs>(proxy2_SearchAlbumByGenreTableCompleted);
-                 proxy2.SearchAlbumByGenreTableAsync(s);
+                 proxy2.SearchAlbumByGenreTableAsync(genreId);
              }
          }
 
@@ -549,32 +549,32 @@ namespace MusicAmp
              UnDisplayLoadingBar();
         }
 
-        public void getdownloadtotal(int z, int r)
+        public void getdownloadtotal(int downloads, int songId)
         {
             if (InternetIsAvailable())
             {
-                proxy2.InsertDownloadDetailsAsync(z, r);
+                proxy2.InsertDownloadDetailsAsync(downloads, songId);
 
             }
 
         }
 
         /// <summary>
-        /// Writes data122 to playlist.xml. OpenOrCreate does not truncate the file, so callers that
+        /// Writes playlist to playlist.xml. OpenOrCreate does not truncate the file, so callers that
         /// shrink the list delete the file first. Otherwise bytes from the longer old file would
         /// remain after the new XML.
         /// </summary>
         public void savexml()
         {
-            XmlWriterSettings s1 = new XmlWriterSettings();
-            s1.Indent = true;
+            XmlWriterSettings settings = new XmlWriterSettings();
+            settings.Indent = true;
             using (IsolatedStorageFile isf = IsolatedStorageFile.GetUserStoreForApplication())
             {
-                using (IsolatedStorageFileStream rootFolder = isf.OpenFile("playlist.xml", System.IO.FileMode.OpenOrCreate))
+                using (IsolatedStorageFileStream stream = isf.OpenFile("playlist.xml", System.IO.FileMode.OpenOrCreate))
                 {
                     XmlSerializer serializer = new XmlSerializer(typeof(List<links>));
-                    using (XmlWriter writer = XmlWriter.Create(rootFolder, s1))
-                        serializer.Serialize(writer, data122);
+                    using (XmlWriter writer = XmlWriter.Create(stream, settings))
+                        serializer.Serialize(writer, playlist);
                 }
             }
         }
@@ -583,7 +583,7 @@ namespace MusicAmp
         {
             // The limit is checked against the displayed list, which callplaylist keeps equal to
             // the saved file.
-            if (fileslist.Items.Count < t)
+            if (fileslist.Items.Count < playlistLimit)
             {
                 if (PlayState.Playing == BackgroundAudioPlayer.Instance.PlayerState)
                 {
@@ -594,7 +594,7 @@ namespace MusicAmp
                 }
                 // Order matters: add in memory, save to disk, then reload, so the list box shows
                 // exactly what was saved.
-                data122.Add(new links() { SonName = Songname.Text, SoneLink = Songlink.Text });
+                playlist.Add(new links() { SonName = Songname.Text, SoneLink = Songlink.Text });
                 // Downloaded and Sonid must hold integers. The download count is sent as shown
                 // plus one, for example 9 → 10.
                 getdownloadtotal(Convert.ToInt32(Downloaded.Text) + 1, Convert.ToInt32(Sonid.Text));
@@ -656,11 +656,11 @@ namespace MusicAmp
         }
        }
         }
-        public void InsertComment(string v,  int r , DateTime t)
+        public void InsertComment(string comment,  int songId , DateTime date)
         {
             if (InternetIsAvailable())
             {
-                proxy2.InsertCommentDetailsAsync(v, r, t);
+                proxy2.InsertCommentDetailsAsync(comment, songId, date);
              
             }
 
@@ -696,11 +696,11 @@ namespace MusicAmp
              }
          }
 
-         public void getlikestotal(int z, int r)
+         public void getlikestotal(int likes, int albumId)
          {
              if (InternetIsAvailable())
              {
-                 proxy2.InsertLikeDetailsAsync(z,r);
+                 proxy2.InsertLikeDetailsAsync(likes,albumId);
              }
          }
 
@@ -789,9 +789,9 @@ namespace MusicAmp
                      BackgroundAudioPlayer.Instance.Close();
                      IsolatedStorageFile isf = IsolatedStorageFile.GetUserStoreForApplication();
                      // DeleteFile throws when playlist.xml does not exist. The catch then reports
-                     // the playlist as already empty, and data122 is not cleared.
+                     // the playlist as already empty, and playlist is not cleared.
                      isf.DeleteFile("playlist.xml");
-                     data122.Clear();
+                     playlist.Clear();
                      // Saving the empty list recreates playlist.xml, so the next callplaylist
                      // reads an empty list instead of failing on a missing file.
                      savexml();
@@ -881,9 +881,9 @@ namespace MusicAmp
                      BackgroundAudioPlayer.Instance.Close();
                      // Removes only the first song whose name matches filena. When nothing
                      // matches, FirstOrDefault returns null, Remove(null) returns false, and
-                     // data122 stays the same.
-                     data122.Remove(data122.Where(x => x.SonName == filena.Text).FirstOrDefault());
-                     fileslist.ItemsSource = data122;
+                     // playlist stays the same.
+                     playlist.Remove(playlist.Where(x => x.SonName == filena.Text).FirstOrDefault());
+                     fileslist.ItemsSource = playlist;
                      using (IsolatedStorageFile isf = IsolatedStorageFile.GetUserStoreForApplication())
                      {
                          // The file is deleted before saving because the list is now shorter and
