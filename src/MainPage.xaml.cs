@@ -39,7 +39,7 @@ namespace MusicAmp
         /// playlist will reach.
         /// </summary>
         public int playlistLimit = 0;
-        ServiceReference1.Service1Client proxy2 = new ServiceReference1.Service1Client();
+        ServiceReference1.Service1Client proxy = new ServiceReference1.Service1Client();
         /// <summary>
         /// In-memory copy of playlist.xml. Every add, remove or clear edits this list and then
         /// rewrites the file through savexml.
@@ -52,7 +52,7 @@ namespace MusicAmp
 
             Loaded += MainPage_Loaded;
             // The comments are reloaded once the service has stored the posted one.
-            proxy2.InsertCommentDetailsCompleted += new EventHandler<InsertCommentDetailsCompletedEventArgs>(proxy2_InsertCommentDetailsCompleted);
+            proxy.InsertCommentDetailsCompleted += new EventHandler<InsertCommentDetailsCompletedEventArgs>(proxy_InsertCommentDetailsCompleted);
 
              // The label is only rewritten for the full version; a trial keeps the XAML text, and
              // totalplaytime_Tap offers the purchase.
@@ -118,7 +118,7 @@ namespace MusicAmp
                 //loading controllers
                 callplaylist();
                 callalbumsbydate();
-                SearchByGenreServiceAlbId();
+                SearchByGenreService();
                 // Shows the second panorama item first; the index follows the item order in the
                 // XAML.
                 pano.DefaultItem = pano.Items[1];
@@ -333,11 +333,11 @@ namespace MusicAmp
              if (InternetIsAvailable())
              {
                  DisplayLoadingBar();
-                 proxy2.SearchByAlbumTableSortByDateCompleted += new EventHandler<SearchByAlbumTableSortByDateCompletedEventArgs>(proxy2_SearchByAlbumTableSortByDateCompleted);
-                 proxy2.SearchByAlbumTableSortByDateAsync();
+                 proxy.SearchByAlbumTableSortByDateCompleted += new EventHandler<SearchByAlbumTableSortByDateCompletedEventArgs>(proxy_SearchByAlbumTableSortByDateCompleted);
+                 proxy.SearchByAlbumTableSortByDateAsync();
              }
          }
-         void proxy2_SearchByAlbumTableSortByDateCompleted(object sender, SearchByAlbumTableSortByDateCompletedEventArgs e)
+         void proxy_SearchByAlbumTableSortByDateCompleted(object sender, SearchByAlbumTableSortByDateCompletedEventArgs e)
          {
              viewerlist.ItemsSource = e.Result;
              // An empty search string asks the service for the unfiltered album table.
@@ -348,11 +348,11 @@ namespace MusicAmp
         {
             if (InternetIsAvailable())
             {
-               proxy2.SearchByAlbumTableCompleted += new EventHandler<SearchByAlbumTableCompletedEventArgs>(proxy2_SearchByAlbumTableCompleted);
-                proxy2.SearchByAlbumTableAsync(albumName);
+               proxy.SearchByAlbumTableCompleted += new EventHandler<SearchByAlbumTableCompletedEventArgs>(proxy_SearchByAlbumTableCompleted);
+                proxy.SearchByAlbumTableAsync(albumName);
             }
         }
-        void proxy2_SearchByAlbumTableCompleted(object sender, SearchByAlbumTableCompletedEventArgs e)
+        void proxy_SearchByAlbumTableCompleted(object sender, SearchByAlbumTableCompletedEventArgs e)
         {
             viewerlist1.ItemsSource = e.Result;
             
@@ -369,11 +369,11 @@ namespace MusicAmp
              {
                  // The completion event is raised later on the UI thread, so subscribing right
                  // after starting the call still receives this result.
-                 proxy2.SearchBySongTableAllAsync(songName);
-                 proxy2.SearchBySongTableAllCompleted += new EventHandler<SearchBySongTableAllCompletedEventArgs>(proxy2_SearchBySongTableAllCompleted);
+                 proxy.SearchBySongTableAllAsync(songName);
+                 proxy.SearchBySongTableAllCompleted += new EventHandler<SearchBySongTableAllCompletedEventArgs>(proxy_SearchBySongTableAllCompleted);
              }
          }
-         void proxy2_SearchBySongTableAllCompleted(object sender, SearchBySongTableAllCompletedEventArgs e)
+         void proxy_SearchBySongTableAllCompleted(object sender, SearchBySongTableAllCompletedEventArgs e)
          {
               songslist.ItemsSource = e.Result;
               UnDisplayLoadingBar();
@@ -384,8 +384,8 @@ namespace MusicAmp
              DisplayLoadingBar();
             if (InternetIsAvailable())
             {
-                proxy2.SearchBySongTableAlbumIdCompleted += new EventHandler<SearchBySongTableAlbumIdCompletedEventArgs>(proxy_SearchBySongTableAlbumIdCompleted);
-                proxy2.SearchBySongTableAlbumIdAsync(albumId);
+                proxy.SearchBySongTableAlbumIdCompleted += new EventHandler<SearchBySongTableAlbumIdCompletedEventArgs>(proxy_SearchBySongTableAlbumIdCompleted);
+                proxy.SearchBySongTableAlbumIdAsync(albumId);
             }
         }
         void proxy_SearchBySongTableAlbumIdCompleted(object sender, SearchBySongTableAlbumIdCompletedEventArgs e)
@@ -401,14 +401,14 @@ namespace MusicAmp
         #endregion
 
         #region | Call genre methods & services |
-         public void SearchByGenreServiceAlbId()
+         public void SearchByGenreService()
          {
              if (InternetIsAvailable())
              {
-                 proxy2.SearchByGenreTableCompleted += new EventHandler<SearchByGenreTableCompletedEventArgs>(proxy_SearchByGenreTableCompleted);
-                 // An empty string requests all genres. No loading bar is shown, so nothing here
-                 // needs to hide it.
-                 proxy2.SearchByGenreTableAsync("");
+                 proxy.SearchByGenreTableCompleted += new EventHandler<SearchByGenreTableCompletedEventArgs>(proxy_SearchByGenreTableCompleted);
+                 // The operation takes no filter and answers all genres; the empty string is only
+                 // the call's user state. No loading bar is shown, so nothing here needs to hide it.
+                 proxy.SearchByGenreTableAsync("");
              }
          }
          void proxy_SearchByGenreTableCompleted(object sender, SearchByGenreTableCompletedEventArgs e)
@@ -442,7 +442,7 @@ namespace MusicAmp
             // Sends the displayed like count plus one, for example 41 shown → 42 stored for album
             // AlbId1. Both text blocks must hold integers, or Convert.ToInt32 throws a
             // FormatException.
-            getlikestotal(Convert.ToInt32(clickstotal1.Text) + 1, Convert.ToInt32(AlbId1.Text));
+            setlikestotal(Convert.ToInt32(clickstotal1.Text) + 1, Convert.ToInt32(AlbId1.Text));
             SearchBySongServiceAlbId(Convert.ToInt32(AlbId1.Text));
             
             // Item 4 is the songs view; the song list replaces the comment pivot inside it.
@@ -519,20 +519,20 @@ namespace MusicAmp
              {
                  // Two requests start at once: newest uploads go to viewerlist and the full genre
                  // list to viewerlist1. Whichever finishes first hides the loading bar.
-                 proxy2.SearchAlbumByGenreTableOderByLastUploadedAsync(genreId);
-                 proxy2.SearchAlbumByGenreTableOderByLastUploadedCompleted += new EventHandler<SearchAlbumByGenreTableOderByLastUploadedCompletedEventArgs>(proxy2_SearchAlbumByGenreTableOderByLastUploadedCompleted);
+                 proxy.SearchAlbumByGenreTableOderByLastUploadedAsync(genreId);
+                 proxy.SearchAlbumByGenreTableOderByLastUploadedCompleted += new EventHandler<SearchAlbumByGenreTableOderByLastUploadedCompletedEventArgs>(proxy_SearchAlbumByGenreTableOderByLastUploadedCompleted);
 
-                 proxy2.SearchAlbumByGenreTableCompleted += new EventHandler<SearchAlbumByGenreTableCompletedEventArgs>(proxy2_SearchAlbumByGenreTableCompleted);
-                 proxy2.SearchAlbumByGenreTableAsync(genreId);
+                 proxy.SearchAlbumByGenreTableCompleted += new EventHandler<SearchAlbumByGenreTableCompletedEventArgs>(proxy_SearchAlbumByGenreTableCompleted);
+                 proxy.SearchAlbumByGenreTableAsync(genreId);
              }
          }
 
-         void proxy2_SearchAlbumByGenreTableOderByLastUploadedCompleted(object sender, SearchAlbumByGenreTableOderByLastUploadedCompletedEventArgs e)
+         void proxy_SearchAlbumByGenreTableOderByLastUploadedCompleted(object sender, SearchAlbumByGenreTableOderByLastUploadedCompletedEventArgs e)
          {
              viewerlist.ItemsSource = e.Result;
              UnDisplayLoadingBar();
          }
-         void proxy2_SearchAlbumByGenreTableCompleted(object sender, SearchAlbumByGenreTableCompletedEventArgs e)
+         void proxy_SearchAlbumByGenreTableCompleted(object sender, SearchAlbumByGenreTableCompletedEventArgs e)
          {
              viewerlist1.ItemsSource = e.Result;
              UnDisplayLoadingBar();
@@ -549,11 +549,11 @@ namespace MusicAmp
              UnDisplayLoadingBar();
         }
 
-        public void getdownloadtotal(int downloads, int songId)
+        public void setdownloadtotal(int downloads, int songId)
         {
             if (InternetIsAvailable())
             {
-                proxy2.InsertDownloadDetailsAsync(downloads, songId);
+                proxy.InsertDownloadDetailsAsync(downloads, songId);
 
             }
 
@@ -597,7 +597,7 @@ namespace MusicAmp
                 playlist.Add(new links() { SonName = Songname.Text, SoneLink = Songlink.Text });
                 // Downloaded and Sonid must hold integers. The download count is sent as shown
                 // plus one, for example 9 → 10.
-                getdownloadtotal(Convert.ToInt32(Downloaded.Text) + 1, Convert.ToInt32(Sonid.Text));
+                setdownloadtotal(Convert.ToInt32(Downloaded.Text) + 1, Convert.ToInt32(Sonid.Text));
                 savexml();
                 callplaylist();
                 // Closes the player after the playlist file changes. Playback stops, and the icon
@@ -628,12 +628,12 @@ namespace MusicAmp
         #endregion
         #region | Call comment methods & services |
 
-        void proxy2_GetAlbumCommentsCompleted(object sender, GetAlbumCommentsCompletedEventArgs e)
+        void proxy_GetAlbumCommentsCompleted(object sender, GetAlbumCommentsCompletedEventArgs e)
          {
              commentslist.ItemsSource = e.Result;
              UnDisplayLoadingBar();
          }
-        void proxy2_InsertCommentDetailsCompleted(object sender, InsertCommentDetailsCompletedEventArgs e)
+        void proxy_InsertCommentDetailsCompleted(object sender, InsertCommentDetailsCompletedEventArgs e)
          {
              callComment();
          }
@@ -660,7 +660,7 @@ namespace MusicAmp
         {
             if (InternetIsAvailable())
             {
-                proxy2.InsertCommentDetailsAsync(comment, songId, date);
+                proxy.InsertCommentDetailsAsync(comment, songId, date);
              
             }
 
@@ -672,10 +672,10 @@ namespace MusicAmp
              {
                  DisplayLoadingBar();
                  // Comments are looked up by the song id text currently shown in Sonid.
-                 proxy2.GetAlbumCommentsAsync(Sonid.Text);
+                 proxy.GetAlbumCommentsAsync(Sonid.Text);
 
                  
-                 proxy2.GetAlbumCommentsCompleted += new EventHandler<GetAlbumCommentsCompletedEventArgs>(proxy2_GetAlbumCommentsCompleted);
+                 proxy.GetAlbumCommentsCompleted += new EventHandler<GetAlbumCommentsCompletedEventArgs>(proxy_GetAlbumCommentsCompleted);
              }
          }
 
@@ -696,11 +696,11 @@ namespace MusicAmp
              }
          }
 
-         public void getlikestotal(int likes, int albumId)
+         public void setlikestotal(int likes, int albumId)
          {
              if (InternetIsAvailable())
              {
-                 proxy2.InsertLikeDetailsAsync(likes,albumId);
+                 proxy.InsertLikeDetailsAsync(likes,albumId);
              }
          }
 
@@ -916,7 +916,7 @@ namespace MusicAmp
          {
              // Same like-and-load flow as StackPanel_Tap, reading AlbId and clickstotal from the
              // other album list template.
-             getlikestotal(Convert.ToInt32(clickstotal.Text) + 1, Convert.ToInt32(AlbId.Text));
+             setlikestotal(Convert.ToInt32(clickstotal.Text) + 1, Convert.ToInt32(AlbId.Text));
              SearchBySongServiceAlbId(Convert.ToInt32(AlbId.Text));
 
              pano.DefaultItem = pano.Items[4];
