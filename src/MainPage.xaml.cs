@@ -135,8 +135,7 @@ namespace MusicAmp
         {
             try
             {
-                ObservableCollection<String> m = new ObservableCollection<String>();
-                IsolatedStorageSettings.ApplicationSettings.Add("key_main", m);
+                IsolatedStorageSettings.ApplicationSettings.Add("key_main", new ObservableCollection<String>());
                 IsolatedStorageSettings.ApplicationSettings.Save();
             }
             catch
@@ -160,7 +159,7 @@ namespace MusicAmp
 
                     // The indexer throws when "key_main" is missing. That exception is what sends
                     // control to the prompt below.
-                    string m = ((IsolatedStorageSettings.ApplicationSettings["key_main"]).ToString());
+                    IsolatedStorageSettings.ApplicationSettings["key_main"].ToString();
 
                 }
                 catch
@@ -172,9 +171,7 @@ namespace MusicAmp
                     MessageBoxResult result = MessageBox.Show("Help us to grow our music database, Please give Booya a Virtual High Five Stars! confirm with me in the comments that you LOVE this app as much as me !", "Click the YELLOW STAR", MessageBoxButton.OKCancel);
                     if (result == MessageBoxResult.OK)
                     {
-                        MarketplaceReviewTask marketplaceReviewTask = new MarketplaceReviewTask();
-
-                        marketplaceReviewTask.Show();
+                        new MarketplaceReviewTask().Show();
                     }
                 }
 
@@ -214,9 +211,7 @@ namespace MusicAmp
                 Slabel.Text =BackgroundAudioPlayer.Instance.Track.Title;
                 MediaPlayerState.Text = BackgroundAudioPlayer.Instance.PlayerState.ToString();
 
-                var url = new Uri(@"/MusicAmp;component/Content/pausebutton.png", UriKind.Relative);
-                var imgbg = new BitmapImage(url);
-                PlayButton.Source = imgbg;
+                PlayButton.Source = new BitmapImage(new Uri(@"/MusicAmp;component/Content/pausebutton.png", UriKind.Relative));
 
                 MediaPlayerState.Text = "Playing";
             }
@@ -228,9 +223,7 @@ namespace MusicAmp
                 // Close releases the background audio player, so a paused or stopped track is not
                 // resumed when the page returns.
                 BackgroundAudioPlayer.Instance.Close();
-                var url = new Uri(@"/MusicAmp;component/Content/playbutton.png", UriKind.Relative);
-                var imgbg = new BitmapImage(url);
-                PlayButton.Source = imgbg;
+                PlayButton.Source = new BitmapImage(new Uri(@"/MusicAmp;component/Content/playbutton.png", UriKind.Relative));
             }
         }
         void Instance_PlayStateChanged(object sender, EventArgs e)
@@ -240,9 +233,7 @@ namespace MusicAmp
             switch (BackgroundAudioPlayer.Instance.PlayerState)
             {
                 case PlayState.Playing:
-                    var url = new Uri(@"/MusicAmp;component/Content/pausebutton.png", UriKind.Relative);
-                    var imgbg = new BitmapImage(url);
-                    PlayButton.Source = imgbg;
+                    PlayButton.Source = new BitmapImage(new Uri(@"/MusicAmp;component/Content/pausebutton.png", UriKind.Relative));
 
                     MediaPlayerState.Text = "Playing";
 
@@ -250,9 +241,7 @@ namespace MusicAmp
 
                 case PlayState.Paused:
 
-                    var url2 = new Uri(@"/MusicAmp;component/Content/playbutton.png", UriKind.Relative);
-                    var imgbg2 = new BitmapImage(url2);
-                    PlayButton.Source = imgbg2;
+                    PlayButton.Source = new BitmapImage(new Uri(@"/MusicAmp;component/Content/playbutton.png", UriKind.Relative));
 
                     MediaPlayerState.Text = "Stopped";
 
@@ -260,18 +249,14 @@ namespace MusicAmp
 
                 case PlayState.Stopped:
 
-                    var url8 = new Uri(@"/MusicAmp;component/Content/playbutton.png", UriKind.Relative);
-                    var imgbg8 = new BitmapImage(url8);
-                    PlayButton.Source = imgbg8;
+                    PlayButton.Source = new BitmapImage(new Uri(@"/MusicAmp;component/Content/playbutton.png", UriKind.Relative));
 
                     MediaPlayerState.Text = "Stopped";
 
                     break;
 
                 case PlayState.Shutdown:
-                    var url10 = new Uri(@"/MusicAmp;component/Content/playbutton.png", UriKind.Relative);
-                    var imgbg10 = new BitmapImage(url10);
-                    PlayButton.Source = imgbg10;
+                    PlayButton.Source = new BitmapImage(new Uri(@"/MusicAmp;component/Content/playbutton.png", UriKind.Relative));
 
                     MediaPlayerState.Text = "Refresh";
                     break;
@@ -587,9 +572,7 @@ namespace MusicAmp
             {
                 if (PlayState.Playing == BackgroundAudioPlayer.Instance.PlayerState)
                 {
-                    var url = new Uri(@"/MusicAmp;component/Content/playbutton.png", UriKind.Relative);
-                    var imgbg = new BitmapImage(url);
-                    PlayButton.Source = imgbg;
+                    PlayButton.Source = new BitmapImage(new Uri(@"/MusicAmp;component/Content/playbutton.png", UriKind.Relative));
                     MediaPlayerState.Text = "Stopped";
                 }
                 // Order matters: add in memory, save to disk, then reload, so the list box shows
@@ -613,9 +596,7 @@ namespace MusicAmp
                 {
                     case MessageBoxResult.OK:
                         
-                        MarketplaceDetailTask marketplaceDetailTask = new MarketplaceDetailTask();
-
-                        marketplaceDetailTask.Show();
+                        new MarketplaceDetailTask().Show();
                         break;
                     case MessageBoxResult.Cancel:
 
@@ -641,7 +622,7 @@ namespace MusicAmp
         {
 
              // An empty comment is rejected before any network check or service call.
-             if ((CommentText.Text == "")  )
+             if (CommentText.Text == "")
             {
                 MessageBox.Show("Comment Text box is empty !");
 
@@ -710,9 +691,7 @@ namespace MusicAmp
          {
              rateapp();
              ((App)App.Current).appSession.tagEvent("RateStarClicked");
-             MarketplaceReviewTask marketplaceReviewTask = new MarketplaceReviewTask();
-
-             marketplaceReviewTask.Show();
+             new MarketplaceReviewTask().Show();
          }
 
          private void Image_Tap_6(object sender, System.Windows.Input.GestureEventArgs e)
@@ -729,18 +708,14 @@ namespace MusicAmp
              if (ismute == false)
              {
                  ismute = true;
-                 var url = new Uri(@"/MusicAmp;component/Content/vlmute.png", UriKind.Relative);
-                 var imgbg = new BitmapImage(url);
-                 mutebutton.Source = imgbg;
+                 mutebutton.Source = new BitmapImage(new Uri(@"/MusicAmp;component/Content/vlmute.png", UriKind.Relative));
                  // Muting only changes player volume and leaves the slider value untouched.
                  BackgroundAudioPlayer.Instance.Volume = 0.0;
              }
              else
              {
                  ismute = false;
-                 var url = new Uri(@"/MusicAmp;component/Content/vl.png", UriKind.Relative);
-                 var imgbg = new BitmapImage(url);
-                 mutebutton.Source = imgbg;
+                 mutebutton.Source = new BitmapImage(new Uri(@"/MusicAmp;component/Content/vl.png", UriKind.Relative));
                  BackgroundAudioPlayer.Instance.Volume = myVolume;
              }
          }
@@ -767,9 +742,7 @@ namespace MusicAmp
              {
                  ((App)App.Current).appSession.tagEvent("BuyClick");
 
-                 MarketplaceDetailTask marketplaceDetailTask = new MarketplaceDetailTask();
-
-                 marketplaceDetailTask.Show();
+                 new MarketplaceDetailTask().Show();
              }
              else
                  MessageBox.Show("You have full version !");
@@ -810,7 +783,7 @@ namespace MusicAmp
          {
              if (e.Key == System.Windows.Input.Key.Enter)
              {
-                 if ((CommentText.Text == ""))
+                 if (CommentText.Text == "")
                  {
                      MessageBox.Show("Comment Text box is empty !");
 
@@ -857,9 +830,7 @@ namespace MusicAmp
                  {
                      case MessageBoxResult.OK:
 
-                         MarketplaceDetailTask marketplaceDetailTask = new MarketplaceDetailTask();
-
-                         marketplaceDetailTask.Show();
+                         new MarketplaceDetailTask().Show();
                          break;
                      case MessageBoxResult.Cancel:
 
